@@ -1,0 +1,8 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[StructLayout(LayoutKind.Sequential, Size=24), NativeCppClass]
+internal struct CSDKCmnClient
+{
+    private long alignment;
+}
