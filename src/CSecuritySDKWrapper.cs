@@ -14,13 +14,11 @@ namespace SecuritySDKWrapper
 
         unsafe private void DeleteClientObject()
         {
-            CSDKCmnClient* pSDKCmnClient = this.m_pSDKCmnClient;
-            if (pSDKCmnClient != null)
+            if (m_pSDKCmnClient != null)
             {
-                CSDKCmnClient* ptr = pSDKCmnClient;
-                Module1.CloseSDK(ptr);
-                Module1.@delete((void*) ptr, 24UL);
-                this.m_pSDKCmnClient = null;
+                Module1.CloseSDK(m_pSDKCmnClient);
+                Module1.@delete(m_pSDKCmnClient, (ulong) sizeof(CSDKCmnClient));
+                m_pSDKCmnClient = null;
             }
         }
 
