@@ -4,14 +4,14 @@ using System.Runtime.InteropServices;
 namespace ATL
 {
     [StructLayout(LayoutKind.Sequential, Size=8), NativeCppClass]
-    internal struct NativeHandle
+    internal struct CSimpleStringT
     {
         private long alignment;
 
         [SpecialName]
-        public static unsafe void ReleaseHandle(NativeHandle* handle)
+        public static unsafe void Release(CSimpleStringT* str)
         {
-            Module1.ReleaseStringData(*(long*) handle - 24L);
+            Module1.ReleaseStringData(*(long*) str - sizeof(CStringData));
         }
     }
 }
