@@ -11,7 +11,7 @@ namespace Example
             {
                 Print(IS_STATUS_COMMANDS.eGetProductName);
                 Print(IS_STATUS_COMMANDS.eGetProductStatus);
-                Print(IS_STATUS_CODES.eStatusSecure);
+                Print(IS_STATUS_CODES.eStatusGood);
                 Print(IS_STATUS_CODES.eStatusExpired);
                 Print(IS_ERROR_CODES.eNoError);
                 Print(IS_ERROR_CODES.eErrorNotInstalled);
